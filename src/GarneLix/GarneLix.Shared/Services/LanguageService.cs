@@ -1,0 +1,6 @@
+namespace GarneLix.Shared.Services
+{
+    public class LanguageService
+    {
+    }
+}

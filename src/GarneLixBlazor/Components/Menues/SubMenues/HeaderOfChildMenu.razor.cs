@@ -1,0 +1,23 @@
+using GarneLix.Shared;
+using GarneLix.Shared.Services;
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Web;
+
+namespace GarneLix.Components
+{
+
+    public partial class HeaderOfChildMenu 
+    {
+
+        [Parameter]
+        public string Text { get; set; }
+
+        private async void GetMainMenu_ButtonClick()
+        {
+            MenuManager.MenuState = MenuManagerService.MenuStateEnum.MainMenu;
+            Pages.InfoWindows.Scoreboard.CloseScoreboardGlobal();
+        }
+
+
+    }
+}

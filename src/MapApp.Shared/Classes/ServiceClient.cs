@@ -1,0 +1,13 @@
+namespace GarneLix.Shared.Classes;
+
+/// <summary>
+/// Global WCF address
+/// </summary>
+public class ServiceClient
+{
+    private static string _Ip = "203.0.113.10";
+    private static string _Port = "54322";
+
+    public static string LiveServiceClient { get; } = $"http://{_Ip}:{_Port}/LiveService/";
+
+}

@@ -1,0 +1,5 @@
+namespace GarneLix.Shared.Classes;
+
+public class SessionVariables
+{
+}
