@@ -350,9 +350,9 @@ namespace GarneLix.Data
                     {
                         routeBusStopsTId = routeBusStopsTId,
                         routeIdGeoGps = routeIdGeoGps,
-                        routeIdGeoGpses = routeIdGeoGpses,
+                        routeIdsGeoGps = routeIdGeoGpses,
                         busStopIdGeoGps = busStopIdGeoGps,
-                        busStopIdGeoGpses = busStopIdGeoGpses,
+                        busStopIdsGeoGps = busStopIdGeoGpses,
                         busStopStatusOnRoute = busStopStatusOnRoute,
                         language = language
                     };
@@ -870,11 +870,11 @@ namespace GarneLix.Data
             {
                 GetSchedulesRequest request = new()
                 {
-                    scheduleId = ScheduleId,
-                    busDepartureTimesTId = BusDepartureTimesTId,
-                    routeBusStopsTId = RouteBusStopsTId,
+                    ScheduleId = ScheduleId,
+                    BusDepartureTimesTId = BusDepartureTimesTId,
+                    RouteBusStopsTId = RouteBusStopsTId,
                     routeIdGeoGps = routeIdGeoGps,
-                    busStopIdGeoGps = BusStopIdGeoGps,
+                    BusStopIdGeoGps = BusStopIdGeoGps,
                     status = status,
                     language = language
                 };

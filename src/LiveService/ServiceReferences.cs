@@ -1,10 +1,5 @@
 namespace LiveServiceReference {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ILiveService")]
-    public interface ILiveService {
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ILiveService/GetRouteFullPlan", ReplyAction="http://tempuri.org/ILiveService/GetRouteFullPlanResponse")]
-        System.Threading.Tasks.Task<GetRouteFullPlanResponse> GetRouteFullPlanAsync(GetRouteFullPlanRequest request);
+    public partial interface ILiveService {
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -60,7 +55,7 @@ namespace LiveServiceReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("GetRouteFullPlanResult", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string GetRouteFullPlanResult;
+        public LiveServiceReference.RouteFullPlan GetRouteFullPlanResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
         [System.Xml.Serialization.XmlElementAttribute("errorMessage", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -69,7 +64,7 @@ namespace LiveServiceReference {
         public GetRouteFullPlanResponse() {
         }
         
-        public GetRouteFullPlanResponse(string GetRouteFullPlanResult, string errorMessage) {
+        public GetRouteFullPlanResponse(LiveServiceReference.RouteFullPlan GetRouteFullPlanResult, string errorMessage) {
             this.GetRouteFullPlanResult = GetRouteFullPlanResult;
             this.errorMessage = errorMessage;
         }

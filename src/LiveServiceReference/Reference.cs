@@ -72,6 +72,10 @@ namespace LiveServiceReference {
             return retVal.GetRouteTimesZeroResult;
         }
         
+        public System.Collections.Generic.List<RouteTimes> GetRouteTimes(string language, string source, string busStopId, string errorMessage = null) {
+            return this.GetRouteTimesZero(busStopId, language, ref errorMessage);
+        }
+        
         public System.Threading.Tasks.Task<LiveServiceReference.GetRouteTimesZeroResponse> GetRouteTimesZeroAsync(LiveServiceReference.GetRouteTimesZeroRequest request) {
             return base.Channel.GetRouteTimesZeroAsync(request);
         }
@@ -827,7 +831,7 @@ namespace LiveServiceReference {
         
         private static System.ServiceModel.EndpointAddress GetEndpointAddress(EndpointConfiguration endpointConfiguration) {
             if ((endpointConfiguration == EndpointConfiguration.BasicHttpBinding_ILiveService)) {
-                return new System.ServiceModel.EndpointAddress("http://192.168.0.10:54322/LiveService/");
+                return new System.ServiceModel.EndpointAddress("http://" + (System.Environment.GetEnvironmentVariable("GARNELIX_LIVESERVICE_HOST") ?? "192.168.0.10") + ":54322/LiveService/");
             }
             throw new System.InvalidOperationException(string.Format("Could not find endpoint with name \'{0}\'.", endpointConfiguration));
         }

@@ -1,7 +1,5 @@
 using GarneLix.Data;
-using GarneLix.SessionStates;
 using LiveServiceReference;
-using SessionState;
 
 namespace GarneLix.Shared.Classes
 {

@@ -5,7 +5,7 @@ namespace GarneLix.Shared.Classes;
 /// </summary>
 public class ServiceClient
 {
-    private static string _Ip = "203.0.113.10";
+    private static string _Ip = Environment.GetEnvironmentVariable("GARNELIX_LIVESERVICE_HOST") ?? "203.0.113.10";
     private static string _Port = "54322";
 
     public static string LiveServiceClient { get; } = $"http://{_Ip}:{_Port}/LiveService/";

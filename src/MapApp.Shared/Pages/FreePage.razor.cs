@@ -1,9 +1,7 @@
 using GarneLix.Data;
 using GarneLix.Shared.Services;
-using GarneLix.SessionStates;
 using Microsoft.AspNetCore.Components;
 using Microsoft.JSInterop;
-using SessionState;
 
 namespace GarneLix.Pages;
 

@@ -1,17 +1,12 @@
 using GarneLix.Pages.Route;
 using GarneLix.Pages.Maps;
-using GarneLix.Shared.Entities;
 using GarneLix.Shared.Services;
-using GarneLix.SessionStates;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Web;
-using SessionState;
 using Microsoft.JSInterop;
 using GarneLix.Data;
 using Microsoft.AspNetCore.Components.Rendering;
 using System.Timers;
-using RndComponents;
-using GarneLix.Data.Helpers;
 
 namespace GarneLix.Pages;
 

@@ -6,7 +6,8 @@ namespace GarneLix.Shared.Services
         {
             None,
             MapPage,
-            RouteChartsContainerPage
+            RouteChartsContainerPage,
+            FreePage
         }
         private Pages _CurrentPage;
         public Pages CurrentPage 

@@ -5,7 +5,7 @@ namespace LiveServiceReference {
     
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="LiveServiceReference.ILiveService")]
-    public interface ILiveService {
+    public partial interface ILiveService {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ILiveService/GetRouteNameIds", ReplyAction="http://tempuri.org/ILiveService/GetRouteNameIdsResponse")]
         System.Collections.Generic.List<Route> GetRouteNameIds();

@@ -135,6 +135,9 @@ namespace LiveServiceReference
         public string RouteIdEvdeNix { get; set; }
 
         [DataMember]
+        public string RouteIdGeoGps { get; set; }
+
+        [DataMember]
         public bool RouteIsCircle { get; set; }
 
         [DataMember]
@@ -163,6 +166,9 @@ namespace LiveServiceReference
     {
         [DataMember]
         public string BusStopIdEvdeNix { get; set; }
+
+        [DataMember]
+        public string BusStopIdGeoGps { get; set; }
 
         [DataMember]
         public bool? BusStopIsEnd { get; set; }

@@ -1,5 +1,6 @@
 using GarneLix.Data;
 using LiveServiceReference;
+using Microsoft.JSInterop;
 using Location = LiveServiceReference.Location;
 
 namespace GarneLix.Shared.Classes

@@ -5,7 +5,8 @@ namespace GarneLix.Shared.Services
         public enum DeviceTypeEnum
         {
             Mobile,
-            Computer
+            Computer,
+            iPhone
         }
 
         public event Action? OnAutoHideNavMenu;

@@ -1,4 +1,4 @@
-using LiveServiceReference.TimeParameters;
+using static LiveServiceReference.TimeParameters;
 using LiveServiceReference;
 
 namespace GarneLix.Shared.Services

@@ -399,6 +399,20 @@ namespace LiveServiceReference {
         }
     }
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="EnumsRouteType", Namespace="http://schemas.datacontract.org/2004/07/WelneTraService.Data")]
+    public enum EnumsRouteType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Legs = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Bus = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Walk = 2,
+    }
+    
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="StopToStopAux", Namespace="http://schemas.datacontract.org/2004/07/WelneTraService.Geogps")]

@@ -1,11 +1,13 @@
 using GarneLix.Shared;
 using GarneLix.Shared.Services;
+using Microsoft.AspNetCore.Components;
 
 namespace GarneLix.Components
 {
 
     public partial class SpinnerComponent
     {
+        [Inject] private SpinnerManagerService SpinnerManager { get; set; }
         protected bool IsVisible { get; set; }
 
         protected override void OnInitialized()

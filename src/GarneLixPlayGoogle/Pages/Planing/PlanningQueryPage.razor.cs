@@ -17,9 +17,6 @@ using System.Threading;
 using GarneLix.Shared;
 using GarneLix.Shared.Classes;
 using GarneLix.Shared.Services;
-using GarneLix.Shared.Enums;
-using Syncfusion.Licensing;
-using DateTime = LiveServiceReference.DateTime;
 using MessageBoxDialog = GarneLix.Shared.MessageBoxDialog;
 
 

@@ -7,17 +7,13 @@ using GarneLix.Pages.Maps;
 using GarneLix.Pages.Menus;
 using GarneLix.Pages.Planing;
 using GarneLix.Pages.Route;
-using GarneLix.Pages.Settings;
 using GarneLix.Shared.Services;
 using GarneLix.Utilities;
-using GarneLix.Utilities.Map;
-using GarneLix.Utilities.Sound;
-using GarneLix.Utilities.Webserver;
-using WelneTraLanguage.Route;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Web;
 using Microsoft.JSInterop;
+using Microsoft.Maui.Controls;
 using Syncfusion.Blazor.Navigations;
 using static GarneLix.Pages.Menus.MainMenu;
 using EventArgs = Syncfusion.Blazor.Navigations.EventArgs;
@@ -116,7 +112,7 @@ namespace GarneLix.Shared
 
             SidebarManager.OnChanged = () => InvokeAsync(StateHasChanged);
 
-            if(DeviceType.CurrentDeviceType == DeviceTypeService.DeviceType.Mobile)
+            if(DeviceType.CurrentDeviceType == DeviceTypeService.DeviceTypeEnum.Mobile)
             {
                 SidebarManager.Toggle();
             }

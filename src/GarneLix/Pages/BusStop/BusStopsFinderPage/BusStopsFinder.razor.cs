@@ -5,7 +5,7 @@ using static LiveServiceReference.BusStop;
 using static LiveServiceReference.Route;
 using LiveServiceReference;
 
-namespace GarneLix.Pages.BusStop.BusStopsFinderPage
+namespace GarneLix.Pages.BusStop.BusStopsFinderPages
 {
     partial class BusStopsFinder
     {
@@ -13,6 +13,27 @@ namespace GarneLix.Pages.BusStop.BusStopsFinderPage
         int hight = (int)Microsoft.Maui.Controls.Application.Current.MainPage.Height;
 
         SfGrid<RouteBusStopsT> BusStopsGrid;
+
+        [Microsoft.AspNetCore.Components.SupplyParameterFromQuery(Name = "route")] public string RouteId { get; set; }
+        [Microsoft.AspNetCore.Components.SupplyParameterFromQuery(Name = "status")] public int? Status { get; set; }
+
+        List<RouteBusStopsT> Route_Bus_Stops;
+        bool dialogVisible;
+
+        protected override async Task OnParametersSetAsync()
+        {
+            try
+            {
+                Route_Bus_Stops = (await Service.GetRouteBusStopsTsAsync(new GetRouteBusStopsTsRequest { routeIdGeoGps = RouteId, busStopStatusOnRoute = Status, language = GarneLix.Utills.BusAppData.Lang_GetValue }))
+                    .GetRouteBusStopsTsResult.OrderBy(t => t.BusStopStatusOnRoute).ThenBy(t => t.BusStopOrderOnRoute).ToList();
+            }
+            catch
+            {
+                dialogVisible = true;
+            }
+        }
+
+        void RefreshPage() => NavigationManager.NavigateTo(NavigationManager.Uri, true);
 
     }
 }

@@ -3,7 +3,7 @@ using static LiveServiceReference.Timetable;
 using Timetable = LiveServiceReference.Timetable;
 using LiveServiceReference;
 
-namespace GarneLix.Pages.Route.RouteChart
+namespace GarneLix.Pages.Route.RouteChartPages
 {
     partial class RouteChart
     {

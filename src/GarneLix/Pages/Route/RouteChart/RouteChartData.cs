@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using GarneLix.Utills;
 using LiveServiceReference;
 
-namespace GarneLix.Pages.Route.RouteChart
+namespace GarneLix.Pages.Route.RouteChartPages
 {
   public class RouteChartData : List<RouteTimes>
   {

@@ -9,6 +9,9 @@ namespace GarneLix.Components
     public partial class HeaderOfChildMenu 
     {
 
+        [Inject] private MenuManagerService MenuManager { get; set; }
+        [Inject] private SidebarManagerService SidebarManager { get; set; }
+
         [Parameter]
         public string Text { get; set; }
 

@@ -1,4 +1,3 @@
-using GarneLix.Shared.Extensions;
 using System.Collections.Generic;
 using System.Linq;
 using Syncfusion.Blazor.Grids;
@@ -8,8 +7,8 @@ using System.Collections.Concurrent;
 using System.Threading;
 using LiveServiceReference;
 using GarneLix.Shared.Services;
-using GarneLix.Shared.Services.RouteChartService;
-using GarneLix.Shared.Services.RouteChartService.Interface;
+using static GarneLix.Shared.Services.RouteChartService;
+using static GarneLix.Shared.Services.DeviceTypeService;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.JSInterop;

@@ -1,8 +1,6 @@
-using GarneLix.Shared.Extensions;
 using System;
 using GarneLix.Shared.Services;
-using GarneLix.Shared.Services.RouteChartService;
-using GarneLix.Shared.Services.RouteChartService.Interface;
+using static GarneLix.Shared.Services.RouteChartService;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.JSInterop;

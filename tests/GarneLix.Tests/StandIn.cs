@@ -1,0 +1,48 @@
+extern alias StandIn;
+using GarneLix.Shared.Classes;
+using GarneLix.Shared.Services;
+using Microsoft.Extensions.DependencyInjection;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace GarneLix.Tests;
+
+/// <summary>
+/// Starts the LiveService stand-in on 127.0.0.1 once for the test run and points the app at it,
+/// and wires a component test context the way Program.cs wires the app.
+/// </summary>
+public static class StandIn
+{
+    private static readonly Lazy<bool> Started = new(() =>
+    {
+        Environment.SetEnvironmentVariable("GARNELIX_LIVESERVICE_HOST", "127.0.0.1");
+        Environment.SetEnvironmentVariable("GARNELIX_PREFERENCES", Path.Combine(Path.GetTempPath(), $"garnelix-tests-{Environment.ProcessId}.json"));
+        StandIn::LiveServiceStandIn.LiveServiceApp.Build(["--urls", "http://127.0.0.1:54322"]).StartAsync().GetAwaiter().GetResult();
+        General.LoadGeneralData("ka");
+        General.LoadGeneralData("en");
+        return true;
+    });
+
+    public static void Start() => _ = Started.Value;
+
+    public static BunitContext Context(string language = "ka")
+    {
+        Start();
+        var context = new BunitContext();
+        context.JSInterop.Mode = JSRuntimeMode.Loose;
+        context.JSInterop.Setup<string>("setDeviceType").SetResult("computer");
+        context.Services.AddSingleton<MainService>();
+        context.Services.AddSingleton<MenuManagerService>();
+        context.Services.AddSingleton<RoutePlanManagerService>();
+        context.Services.AddSingleton<CurrentProcessManager>();
+        context.Services.AddSingleton<DeviceTypeService>();
+        context.Services.AddSingleton<SpinnerManagerService>();
+        context.Services.AddSingleton<SidebarManagerService>();
+        context.Services.AddSingleton(new LanguageManagerService { CurrentLanguage = language });
+        context.Services.AddSingleton<MapService>();
+        context.Services.AddSingleton<RouteChartService>();
+        context.Services.AddSingleton(_ => new LiveServiceReference.LiveServiceClient());
+        context.Services.AddSingleton<WelneTraLanguage.Language>();
+        return context;
+    }
+}
