@@ -44,6 +44,8 @@ public class SfAutoComplete<TValue, TItem> : DropDownBase
 {
     private TValue _value = default!;
     private string _text = string.Empty;
+    private string _shown = string.Empty; // the value set from outside or chosen; typing keeps the box's own text
+    private int _box;
     private bool _open;
 
     [Parameter] public IEnumerable<TItem>? DataSource { get; set; }
@@ -60,7 +62,8 @@ public class SfAutoComplete<TValue, TItem> : DropDownBase
         set
         {
             _value = value;
-            _text = value?.ToString() ?? string.Empty;
+            _text = _shown = value?.ToString() ?? string.Empty;
+            _box++;
         }
     }
 
@@ -84,10 +87,11 @@ public class SfAutoComplete<TValue, TItem> : DropDownBase
         builder.AddAttribute(1, "class", "e-autocomplete");
         builder.AddAttribute(2, "style", "position:relative; display:flex;");
         builder.OpenElement(3, "input");
+        builder.SetKey(_box);
         builder.AddAttribute(4, "class", "e-input");
         builder.AddAttribute(5, "style", "flex:1;");
         builder.AddAttribute(6, "placeholder", Placeholder);
-        builder.AddAttribute(7, "value", _text);
+        builder.AddAttribute(7, "value", _shown);
         builder.AddAttribute(8, "oninput", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, e =>
         {
             _text = e.Value?.ToString() ?? string.Empty;

@@ -152,6 +152,7 @@ public class RouteChart : ComponentBase
         StateHasChanged();
      
         GetRouteBusStops();
+        GetSchedule();
 
         return base.OnParametersSetAsync();
     }
