@@ -11,7 +11,7 @@ namespace GarneLix.Tests;
 public class MenuTests
 {
     [Fact]
-    public void StartShowsTheMainMenuAndTheMapWithTheCurrentPosition()
+    public async Task StartShowsTheMainMenuAndTheMapWithTheCurrentPositionAndTheSpinnerWhileLoading()
     {
         using var context = StandIn.Context();
 
@@ -23,6 +23,10 @@ public class MenuTests
         Assert.NotNull(map.Find("#map"));
         context.JSInterop.VerifyInvoke("getFreeMap");
         StandIn.Eventually(() => Assert.Equal(new[] { 41.6938, 44.8015 }, (double[])context.JSInterop.VerifyInvoke("showCurrentPosition").Arguments[0]!));
+
+        await layout.FindAll(".menuItem-button")[1].ClickAsync(new());
+        layout.WaitForAssertion(() => Assert.NotNull(layout.Find(".loading-overlay")), TimeSpan.FromSeconds(10));
+        layout.WaitForAssertion(() => Assert.Empty(layout.FindAll(".loading-overlay")), TimeSpan.FromSeconds(10));
     }
 
     [Fact]
