@@ -30,14 +30,6 @@ public abstract class DropDownBase : ComponentBase
         return value is TValue typed ? typed : default!;
     }
 
-    protected void AddChildContent(RenderTreeBuilder builder, int sequence, RenderFragment? childContent)
-    {
-        builder.OpenComponent<CascadingValue<DropDownBase>>(sequence);
-        builder.AddComponentParameter(sequence + 1, "Value", this);
-        builder.AddComponentParameter(sequence + 2, "IsFixed", true);
-        builder.AddComponentParameter(sequence + 3, "ChildContent", childContent);
-        builder.CloseComponent();
-    }
 }
 
 public class SfAutoComplete<TValue, TItem> : DropDownBase
@@ -122,7 +114,7 @@ public class SfAutoComplete<TValue, TItem> : DropDownBase
             }
             builder.CloseElement();
         }
-        AddChildContent(builder, 21, ChildContent);
+        Cascade.Add<DropDownBase>(builder, 21, this, ChildContent);
         builder.CloseElement();
     }
 }
@@ -187,7 +179,7 @@ public class SfDropDownList<TValue, TItem> : DropDownBase
             builder.CloseElement();
         }
         builder.CloseElement();
-        AddChildContent(builder, 8, ChildContent);
+        Cascade.Add<DropDownBase>(builder, 8, this, ChildContent);
     }
 
     private async Task Change(TItem item)

@@ -71,11 +71,7 @@ public class SfGrid<TValue> : GridBase
         builder.OpenElement(0, "div");
         builder.AddAttribute(1, "class", "e-control e-grid");
         builder.AddAttribute(2, "style", $"width:{Width}; height:{Height}; overflow:auto;");
-        builder.OpenComponent<CascadingValue<GridBase>>(3);
-        builder.AddComponentParameter(4, "Value", this);
-        builder.AddComponentParameter(5, "IsFixed", true);
-        builder.AddComponentParameter(6, "ChildContent", ChildContent);
-        builder.CloseComponent();
+        Cascade.Add<GridBase>(builder, 3, this, ChildContent);
 
         builder.OpenElement(7, "table");
         builder.AddAttribute(8, "class", "e-table");
@@ -193,11 +189,7 @@ public class GridColumn : ComponentBase, IDisposable
 
     protected override void BuildRenderTree(RenderTreeBuilder builder)
     {
-        builder.OpenComponent<CascadingValue<GridColumn>>(0);
-        builder.AddComponentParameter(1, "Value", this);
-        builder.AddComponentParameter(2, "IsFixed", true);
-        builder.AddComponentParameter(3, "ChildContent", ChildContent);
-        builder.CloseComponent();
+        Cascade.Add<GridColumn>(builder, 0, this, ChildContent);
     }
 
     public void Dispose() => Grid?.Columns.Remove(this);

@@ -105,11 +105,7 @@ public class SfAccordion : ComponentBase
         builder.OpenElement(0, "div");
         builder.AddAttribute(1, "class", "e-accordion");
         builder.AddAttribute(2, "style", "width:100%;");
-        builder.OpenComponent<CascadingValue<SfAccordion>>(3);
-        builder.AddComponentParameter(4, "Value", this);
-        builder.AddComponentParameter(5, "IsFixed", true);
-        builder.AddComponentParameter(6, "ChildContent", ChildContent);
-        builder.CloseComponent();
+        Cascade.Add<SfAccordion>(builder, 3, this, ChildContent);
         builder.CloseElement();
     }
 
@@ -234,11 +230,7 @@ public class SfTab : ComponentBase
             builder.AddContent(11, Items[_selected].ContentTemplate);
         }
         builder.CloseElement();
-        builder.OpenComponent<CascadingValue<SfTab>>(12);
-        builder.AddComponentParameter(13, "Value", this);
-        builder.AddComponentParameter(14, "IsFixed", true);
-        builder.AddComponentParameter(15, "ChildContent", ChildContent);
-        builder.CloseComponent();
+        Cascade.Add<SfTab>(builder, 12, this, ChildContent);
         builder.CloseElement();
     }
 }
@@ -262,11 +254,7 @@ public class TabItem : ComponentBase, IDisposable
 
     protected override void BuildRenderTree(RenderTreeBuilder builder)
     {
-        builder.OpenComponent<CascadingValue<TabItem>>(0);
-        builder.AddComponentParameter(1, "Value", this);
-        builder.AddComponentParameter(2, "IsFixed", true);
-        builder.AddComponentParameter(3, "ChildContent", ChildContent);
-        builder.CloseComponent();
+        Cascade.Add<TabItem>(builder, 0, this, ChildContent);
     }
 
     public void Dispose() => Tab?.Items.Remove(this);

@@ -73,11 +73,7 @@ public class SfDialog : ComponentBase
         builder.AddAttribute(7, "id", ID);
         builder.AddAttribute(8, "class", "e-control e-dialog " + CssClass);
         builder.AddAttribute(9, "style", $"position:fixed; top:50%; left:50%; transform:translate(-50%,-50%); z-index:8001; background:white; border:1px solid #ccc; width:{Width}; height:{Height}; max-height:{_maxHeight ?? "100vh"}; overflow:auto;");
-        builder.OpenComponent<CascadingValue<SfDialog>>(10);
-        builder.AddComponentParameter(11, "Value", this);
-        builder.AddComponentParameter(12, "IsFixed", true);
-        builder.AddComponentParameter(13, "ChildContent", ChildContent);
-        builder.CloseComponent();
+        Cascade.Add<SfDialog>(builder, 10, this, ChildContent);
         builder.CloseElement();
         builder.CloseElement();
     }
