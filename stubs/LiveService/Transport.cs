@@ -65,8 +65,11 @@ public partial class Transport
     private static string Clock(double minutes) => TimeSpan.FromMinutes(Math.Round(minutes) % 1440).ToString(@"hh\:mm");
 
     /// <summary>Minutes until a bus of the direction next reaches the stop at the given index; the next day's buses follow the last one.</summary>
-    private IEnumerable<double> Arrivals(RouteData route, int status, int index) =>
-        Departures(route).Select(d => ((d + Offsets(route, status)[index] - NowMinutes) % 1440 + 1440) % 1440).Order();
+    private IEnumerable<double> Arrivals(RouteData route, int status, int index)
+    {
+        var offset = Offsets(route, status)[index];
+        return Departures(route).Select(d => ((d + offset - NowMinutes) % 1440 + 1440) % 1440).Order();
+    }
 
     private IEnumerable<RouteData> RoutesOf(List<string>? routeIds) =>
         routeIds is { Count: > 0 } ? _data.Routes.Where(r => routeIds.Contains(r.Id)) : _data.Routes;
