@@ -1,6 +1,5 @@
 // Stand-in for the transport server "LiveService": the answers, computed from the routes, stops and
 // departure times in data.json and the clock.
-using System.Globalization;
 using System.Text.Json;
 using LiveServiceReference;
 
