@@ -52,6 +52,8 @@ public class SfGrid<TValue> : GridBase
         return rows.Where(r => fields.Any(f => FieldValue.Get(r, f)?.ToString()?.Contains(_search, StringComparison.CurrentCultureIgnoreCase) == true)).ToList();
     }
 
+    private List<TValue> Page(List<TValue> rows) => AllowPaging ? rows.Skip(_page * PageSize).Take(PageSize).ToList() : rows;
+
     protected override void OnAfterRender(bool firstRender)
     {
         if (firstRender)
@@ -65,7 +67,7 @@ public class SfGrid<TValue> : GridBase
         var rows = Rows();
         var pageCount = AllowPaging ? Math.Max(1, (rows.Count + PageSize - 1) / PageSize) : 1;
         _page = Math.Min(_page, pageCount - 1);
-        var shown = AllowPaging ? rows.Skip(_page * PageSize).Take(PageSize).ToList() : rows;
+        var shown = Page(rows);
         var leaves = Leaves;
 
         builder.OpenElement(0, "div");
@@ -140,7 +142,7 @@ public class SfGrid<TValue> : GridBase
     /// <summary>Selects the row at the index of the shown page (-1 clears the selection) and raises the row events.</summary>
     public async Task SelectRowAsync(int index, bool? isToggle = null)
     {
-        var shown = AllowPaging ? Rows().Skip(_page * PageSize).Take(PageSize).ToList() : Rows();
+        var shown = Page(Rows());
         var events = Events as GridEvents<TValue>;
         if (_selected >= 0 && _selected < shown.Count && events != null)
         {
