@@ -18,18 +18,18 @@ builder.Services.AddAuthorizationCore();
 builder.Services.AddCascadingAuthenticationState();
 builder.Services.AddSingleton<AuthenticationStateProvider, SignIn.SignedInAuthenticationStateProvider>();
 
-builder.Services.AddSingleton<MainService>();
-builder.Services.AddSingleton<MenuManagerService>();
-builder.Services.AddSingleton<RoutePlanManagerService>();
-builder.Services.AddSingleton<CurrentProcessManager>();
-builder.Services.AddSingleton<DeviceTypeService>();
-builder.Services.AddSingleton<SpinnerManagerService>();
-builder.Services.AddSingleton<SidebarManagerService>();
-builder.Services.AddSingleton(new LanguageManagerService { CurrentLanguage = Cache.Language });
-builder.Services.AddSingleton<MapService>();
-builder.Services.AddSingleton<RouteChartService>();
+builder.Services.AddScoped<MainService>();
+builder.Services.AddScoped<MenuManagerService>();
+builder.Services.AddScoped<RoutePlanManagerService>();
+builder.Services.AddScoped<CurrentProcessManager>();
+builder.Services.AddScoped<DeviceTypeService>();
+builder.Services.AddScoped<SpinnerManagerService>();
+builder.Services.AddScoped<SidebarManagerService>();
+builder.Services.AddScoped(_ => new LanguageManagerService { CurrentLanguage = Cache.Language });
+builder.Services.AddScoped<MapService>();
+builder.Services.AddScoped<RouteChartService>();
 builder.Services.AddSingleton(_ => new LiveServiceClient());
-builder.Services.AddSingleton<WelneTraLanguage.Language>();
+builder.Services.AddScoped<WelneTraLanguage.Language>();
 
 var app = builder.Build();
 

@@ -47,18 +47,18 @@ public static class StandIn
         var context = new BunitContext();
         context.JSInterop.Mode = JSRuntimeMode.Loose;
         context.JSInterop.Setup<string>("setDeviceType").SetResult("computer");
-        context.Services.AddSingleton<MainService>();
-        context.Services.AddSingleton<MenuManagerService>();
-        context.Services.AddSingleton<RoutePlanManagerService>();
-        context.Services.AddSingleton<CurrentProcessManager>();
-        context.Services.AddSingleton<DeviceTypeService>();
-        context.Services.AddSingleton<SpinnerManagerService>();
-        context.Services.AddSingleton<SidebarManagerService>();
-        context.Services.AddSingleton(new LanguageManagerService { CurrentLanguage = language });
-        context.Services.AddSingleton<MapService>();
-        context.Services.AddSingleton<RouteChartService>();
+        context.Services.AddScoped<MainService>();
+        context.Services.AddScoped<MenuManagerService>();
+        context.Services.AddScoped<RoutePlanManagerService>();
+        context.Services.AddScoped<CurrentProcessManager>();
+        context.Services.AddScoped<DeviceTypeService>();
+        context.Services.AddScoped<SpinnerManagerService>();
+        context.Services.AddScoped<SidebarManagerService>();
+        context.Services.AddScoped(_ => new LanguageManagerService { CurrentLanguage = language });
+        context.Services.AddScoped<MapService>();
+        context.Services.AddScoped<RouteChartService>();
         context.Services.AddSingleton(_ => new LiveServiceReference.LiveServiceClient());
-        context.Services.AddSingleton<WelneTraLanguage.Language>();
+        context.Services.AddScoped<WelneTraLanguage.Language>();
         return context;
     }
 }
