@@ -31,8 +31,7 @@ public class PlanningTests
         StandIn.Eventually(() =>
         {
             var lines = context.JSInterop.VerifyInvoke("drawRouteFullPlanLine").Arguments;
-            Assert.Equal(3, lines.Count);
-            Assert.Equal("buses", ((object[])lines[1]!)[0]);
+            Assert.Equal(["legs", "buses", "legs"], lines.Select(l => ((object[])l!)[0]));
             Assert.Equal(5, ((object[])((object[])lines[1]!)[1]).Length);
             var stops = (object[])((object[])context.JSInterop.VerifyInvoke("drawRouteFullPlanBusStopsMarkers").Arguments[0]!)[0];
             Assert.Equal([true, false, false, false, true], stops.Cast<object[]>().Select(s => (bool)s[4]));
@@ -67,7 +66,7 @@ public class PlanningTests
         };
         var walk = new RouteFullPlan.RoutePlan
         {
-            RouteOrder = 2, RouteType = EnumsRouteType.Walk,
+            RouteOrder = 2, RouteType = EnumsRouteType.Legs,
             DirectionsApiResponse = new DirectionsApiResponse { routes = [new JsonRoute { legs = [new Leg { steps = [
                 new Step { start_location = new Location { lat = 3, lng = 4 }, end_location = new Location { lat = 5, lng = 6 } },
                 new Step { start_location = new Location { lat = 5, lng = 6 }, end_location = new Location { lat = 7, lng = 8 } }] }] }] }

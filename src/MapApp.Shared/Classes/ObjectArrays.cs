@@ -35,7 +35,7 @@ namespace GarneLix.Shared.Classes
                     objects[i] = new object[] { "buses", objectLista };
                 }
 
-                if (routePlan.RouteType == EnumsRouteType.Walk)
+                if (routePlan.RouteType == EnumsRouteType.Legs)
                 {
                     var steps = routePlan.DirectionsApiResponse.routes[0].legs[0].steps;
                     

@@ -408,9 +408,6 @@ namespace LiveServiceReference {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Bus = 1,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Walk = 2,
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
