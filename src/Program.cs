@@ -18,18 +18,7 @@ builder.Services.AddAuthorizationCore();
 builder.Services.AddCascadingAuthenticationState();
 builder.Services.AddSingleton<AuthenticationStateProvider, SignIn.SignedInAuthenticationStateProvider>();
 
-builder.Services.AddScoped<MainService>();
-builder.Services.AddScoped<MenuManagerService>();
-builder.Services.AddScoped<RoutePlanManagerService>();
-builder.Services.AddScoped<CurrentProcessManager>();
-builder.Services.AddScoped<DeviceTypeService>();
-builder.Services.AddScoped<SpinnerManagerService>();
-builder.Services.AddScoped<SidebarManagerService>();
-builder.Services.AddScoped(_ => new LanguageManagerService { CurrentLanguage = Cache.Language });
-builder.Services.AddScoped<MapService>();
-builder.Services.AddScoped<RouteChartService>();
-builder.Services.AddSingleton(_ => new LiveServiceClient());
-builder.Services.AddScoped<WelneTraLanguage.Language>();
+builder.Services.AddAppServices(() => Cache.Language);
 
 var app = builder.Build();
 
@@ -46,3 +35,21 @@ app.MapStaticAssets();
 app.MapRazorComponents<App>().AddInteractiveServerRenderMode();
 
 app.Run();
+
+/// <summary>The app's services: one set of the per-user ones for each browser page (circuit), as one run of the phone app had.</summary>
+static class AppServices
+{
+    public static IServiceCollection AddAppServices(this IServiceCollection services, Func<string> language) => services
+        .AddScoped<MainService>()
+        .AddScoped<MenuManagerService>()
+        .AddScoped<RoutePlanManagerService>()
+        .AddScoped<CurrentProcessManager>()
+        .AddScoped<DeviceTypeService>()
+        .AddScoped<SpinnerManagerService>()
+        .AddScoped<SidebarManagerService>()
+        .AddScoped(_ => new LanguageManagerService { CurrentLanguage = language() })
+        .AddScoped<MapService>()
+        .AddScoped<RouteChartService>()
+        .AddSingleton(_ => new LiveServiceClient())
+        .AddScoped<WelneTraLanguage.Language>();
+}

@@ -1,7 +1,5 @@
 extern alias StandIn;
 using GarneLix.Shared.Classes;
-using GarneLix.Shared.Services;
-using Microsoft.Extensions.DependencyInjection;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
@@ -47,18 +45,7 @@ public static class StandIn
         var context = new BunitContext();
         context.JSInterop.Mode = JSRuntimeMode.Loose;
         context.JSInterop.Setup<string>("setDeviceType").SetResult("computer");
-        context.Services.AddScoped<MainService>();
-        context.Services.AddScoped<MenuManagerService>();
-        context.Services.AddScoped<RoutePlanManagerService>();
-        context.Services.AddScoped<CurrentProcessManager>();
-        context.Services.AddScoped<DeviceTypeService>();
-        context.Services.AddScoped<SpinnerManagerService>();
-        context.Services.AddScoped<SidebarManagerService>();
-        context.Services.AddScoped(_ => new LanguageManagerService { CurrentLanguage = language });
-        context.Services.AddScoped<MapService>();
-        context.Services.AddScoped<RouteChartService>();
-        context.Services.AddSingleton(_ => new LiveServiceReference.LiveServiceClient());
-        context.Services.AddScoped<WelneTraLanguage.Language>();
+        context.Services.AddAppServices(() => language);
         return context;
     }
 }
