@@ -35,7 +35,8 @@ namespace GarneLix.Data
 
                 try
                 {
-                    result = await GetLiveServiceClient(timeoutSeconds: 30, maxBufferSize: int.MaxValue).GetRouteNameIdsAsync();
+                    using var client = GetLiveServiceClient(timeoutSeconds: 30, maxBufferSize: int.MaxValue);
+                    result = await client.GetRouteNameIdsAsync();
                 }
                 catch (Exception)
                 {
@@ -52,7 +53,8 @@ namespace GarneLix.Data
                 {
                     result = await Task.Run(() =>
                     {
-                        return GetLiveServiceClient(timeoutSeconds: 30, maxBufferSize: int.MaxValue).GetRouteNameIds();
+                        using var client = GetLiveServiceClient(timeoutSeconds: 30, maxBufferSize: int.MaxValue);
+                        return client.GetRouteNameIds();
                     });
                 }
                 catch (Exception)
@@ -77,7 +79,8 @@ namespace GarneLix.Data
                         language = language
                     };
 
-                    result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetRoutesAsync(request);
+                    using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                    result = await client.GetRoutesAsync(request);
                 }
                 catch(Exception ex)
                 {
@@ -96,7 +99,8 @@ namespace GarneLix.Data
                     string errorMessage = null;
                     var res = await Task.Run(() =>
                     {
-                        return GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetRoutes(routeIds, loadBusStops, loadRouteCoordinates, loadRouteStartEnds, language, ref errorMessage);
+                        using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                        return client.GetRoutes(routeIds, loadBusStops, loadRouteCoordinates, loadRouteStartEnds, language, ref errorMessage);
                     });
 
                     result.errorMessage = errorMessage;
@@ -122,7 +126,8 @@ namespace GarneLix.Data
                         language = language
                     };
 
-                    result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetRouteTimesZeroAsync(request);
+                    using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                    result = await client.GetRouteTimesZeroAsync(request);
                 }
                 catch (Exception ex)
                 {
@@ -141,7 +146,8 @@ namespace GarneLix.Data
                     string errorMessage = null;
                     var res = await Task.Run(() =>
                     {
-                        return GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetRouteTsIncludeStartEnds(language, ref errorMessage);
+                        using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                        return client.GetRouteTsIncludeStartEnds(language, ref errorMessage);
                     });
 
                     result.errorMessage = errorMessage;
@@ -164,7 +170,8 @@ namespace GarneLix.Data
                     string errorMessage = null;
                     var res = await Task.Run(() =>
                     {
-                        return GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetRouteCoordinatesTs(routeIdGeoGps, routeIdsGeoGps, status, ref errorMessage);
+                        using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                        return client.GetRouteCoordinatesTs(routeIdGeoGps, routeIdsGeoGps, status, ref errorMessage);
                     });
 
                     result.errorMessage = errorMessage;
@@ -189,7 +196,8 @@ namespace GarneLix.Data
                         busStopIDs = busStopIDs,
                     };
 
-                    result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetTimetablesAsync(request);
+                    using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                    result = await client.GetTimetablesAsync(request);
                 }
                 catch (Exception ex)
                 {
@@ -211,7 +219,8 @@ namespace GarneLix.Data
                         language = language
                     };
 
-                    result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetRoutesOnBasStopAsync(request);
+                    using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                    result = await client.GetRoutesOnBasStopAsync(request);
                 }
                 catch (Exception ex)
                 {
@@ -233,7 +242,8 @@ namespace GarneLix.Data
                         status = status
                     };
 
-                    result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetBusLiveLocsAsync(request);
+                    using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                    result = await client.GetBusLiveLocsAsync(request);
                 }
                 catch (Exception ex)
                 {
@@ -257,7 +267,8 @@ namespace GarneLix.Data
                         language = language
                     };
 
-                    result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetRouteTsAsync(request);
+                    using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                    result = await client.GetRouteTsAsync(request);
                 }
                 catch (Exception ex)
                 {
@@ -277,7 +288,8 @@ namespace GarneLix.Data
                         language = language
                     };
 
-                    result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetRouteTsFullAsync(request);
+                    using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                    result = await client.GetRouteTsFullAsync(request);
                 }
                 catch (Exception ex)
                 {
@@ -304,7 +316,8 @@ namespace GarneLix.Data
                         language = language
                     };
 
-                    result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetRoutesBusStopTsAndRouteCoordinatTsAsync(request);
+                    using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                    result = await client.GetRoutesBusStopTsAndRouteCoordinatTsAsync(request);
                 }
                 catch (Exception ex)
                 {
@@ -324,7 +337,8 @@ namespace GarneLix.Data
                     string errorMessage = null;
                     var res = await Task.Run(() =>
                     {
-                        return GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetRoutesBusStopTsAndRouteCoordinatTs(routeIdsGeoGps,
+                        using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                        return client.GetRoutesBusStopTsAndRouteCoordinatTs(routeIdsGeoGps,
                             busStopStatusOnRoute, loadBusStops, loadRouteCoordinates, loadRouteStartEnds, language, ref errorMessage);
                     });
 
@@ -357,7 +371,8 @@ namespace GarneLix.Data
                         language = language
                     };
 
-                    result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetRouteBusStopsTsAsync(request);
+                    using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                    result = await client.GetRouteBusStopsTsAsync(request);
                 }
                 catch (Exception ex)
                 {
@@ -382,7 +397,8 @@ namespace GarneLix.Data
                         language = language
                     };
 
-                    result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetRouteBusStopsIncludeBusStopRoutesAsync(request);
+                    using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                    result = await client.GetRouteBusStopsIncludeBusStopRoutesAsync(request);
                 }
                 catch (Exception ex)
                 {
@@ -407,7 +423,8 @@ namespace GarneLix.Data
                         language = language
                     };
 
-                    result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetBusStopTsAsync(request);
+                    using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                    result = await client.GetBusStopTsAsync(request);
                 }
                 catch (Exception ex)
                 {
@@ -426,7 +443,8 @@ namespace GarneLix.Data
                     string errorMessage = null;
                     var res = await Task.Run(() =>
                     {
-                        return GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetBusStopTs(busStopIdGeoGps, busStopNameGeoGps, busStopNumber, busStopName, language, ref errorMessage);
+                        using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                        return client.GetBusStopTs(busStopIdGeoGps, busStopNameGeoGps, busStopNumber, busStopName, language, ref errorMessage);
                     });
 
                     result.errorMessage = errorMessage;
@@ -453,7 +471,8 @@ namespace GarneLix.Data
                         language = language
                     };
 
-                    result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetBusStopRoutesAsync(request);
+                    using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                    result = await client.GetBusStopRoutesAsync(request);
                 }
                 catch (Exception ex)
                 {
@@ -475,7 +494,8 @@ namespace GarneLix.Data
                     language = language
                 };
 
-                result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetScoreboardWithOutTimesAsync(request);
+                using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                result = await client.GetScoreboardWithOutTimesAsync(request);
             }
             catch (Exception ex)
             {
@@ -494,7 +514,8 @@ namespace GarneLix.Data
                 string errorMessage = null;
                 Scoreboard res = await Task.Run(() =>
                 {
-                    return GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetScoreboardWithOutTimes(busStopIdGeoGps, language, ref errorMessage);
+                    using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                    return client.GetScoreboardWithOutTimes(busStopIdGeoGps, language, ref errorMessage);
                 });
 
                 result.errorMessage = errorMessage;
@@ -520,7 +541,8 @@ namespace GarneLix.Data
                     language = language
                 };
 
-                result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetScoreboardWithTimesByBusStopidAsync(request);
+                using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                result = await client.GetScoreboardWithTimesByBusStopidAsync(request);
             }
             catch (Exception ex)
             {
@@ -539,7 +561,8 @@ namespace GarneLix.Data
                 string errorMessage = null;
                 Scoreboard res = await Task.Run(() =>
                 {
-                    return GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetScoreboardWithOutTimes(busStopIdGeoGps, language, ref errorMessage);
+                    using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                    return client.GetScoreboardWithTimesByBusStopid(busStopIdGeoGps, language, ref errorMessage);
                 });
 
                 result.errorMessage = errorMessage;
@@ -564,7 +587,8 @@ namespace GarneLix.Data
                     scoreboard = scoreboard
                 };
 
-                result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetScoreboardWithTimesByScoreboardAsync(request);
+                using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                result = await client.GetScoreboardWithTimesByScoreboardAsync(request);
             }
             catch (Exception ex)
             {
@@ -590,7 +614,8 @@ namespace GarneLix.Data
                     endLon = endLon
                 };
 
-                result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).PlanBestRouteAsync(request);
+                using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                result = await client.PlanBestRouteAsync(request);
             }
             catch (Exception ex)
             {
@@ -608,7 +633,8 @@ namespace GarneLix.Data
             {
                 ImportGeogpsDataRequest request = new();
 
-                result = await GetLiveServiceClient(timeoutSeconds: 3600, maxBufferSize: int.MaxValue).ImportGeogpsDataAsync(request);
+                using var client = GetLiveServiceClient(timeoutSeconds: 3600, maxBufferSize: int.MaxValue);
+                result = await client.ImportGeogpsDataAsync(request);
             }
             catch (Exception ex)
             {
@@ -627,7 +653,8 @@ namespace GarneLix.Data
             {
                 ImportGeogpsRoutesDataRequest request = new();
 
-                result = await GetLiveServiceClient(timeoutSeconds: 3600, maxBufferSize: int.MaxValue).ImportGeogpsRoutesDataAsync(request);
+                using var client = GetLiveServiceClient(timeoutSeconds: 3600, maxBufferSize: int.MaxValue);
+                result = await client.ImportGeogpsRoutesDataAsync(request);
             }
             catch (Exception ex)
             {
@@ -648,7 +675,8 @@ namespace GarneLix.Data
                     updateObjects = updateObjects
                 };
 
-                result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).UpdateRouteTsAsync(request);
+                using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                result = await client.UpdateRouteTsAsync(request);
             }
             catch (Exception ex)
             {
@@ -669,7 +697,8 @@ namespace GarneLix.Data
                     updateObjects = updateObjects
                 };
 
-                result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).UpdateBusStopTsAsync(request);
+                using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                result = await client.UpdateBusStopTsAsync(request);
             }
             catch (Exception ex)
             {
@@ -690,7 +719,8 @@ namespace GarneLix.Data
                     updateObjects = updateObjects
                 };
 
-                result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).UpdateRouteBusStopsTsAsync(request);
+                using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                result = await client.UpdateRouteBusStopsTsAsync(request);
             }
             catch (Exception ex)
             {
@@ -713,7 +743,8 @@ namespace GarneLix.Data
                     language = language
                 };
 
-                result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetBusDepartureTimesTsAsync(request);
+                using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                result = await client.GetBusDepartureTimesTsAsync(request);
             }
             catch (Exception ex)
             {
@@ -734,7 +765,8 @@ namespace GarneLix.Data
                     insertObject = insertObject
                 };
 
-                result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).InsertBusDepartureTimesTAsync(request);
+                using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                result = await client.InsertBusDepartureTimesTAsync(request);
             }
             catch (Exception ex)
             {
@@ -755,7 +787,8 @@ namespace GarneLix.Data
                     updateObject = updateObject
                 };
 
-                result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).UpdateBusDepartureTimesTAsync(request);
+                using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                result = await client.UpdateBusDepartureTimesTAsync(request);
             }
             catch (Exception ex)
             {
@@ -776,7 +809,8 @@ namespace GarneLix.Data
                     id = id
                 };
 
-                result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).DeleteBusDepartureTimesTAsync(request);
+                using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                result = await client.DeleteBusDepartureTimesTAsync(request);
             }
             catch (Exception ex)
             {
@@ -797,7 +831,8 @@ namespace GarneLix.Data
                     routeIdGeoGps = routeIdGeoGps
                 };
 
-                result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).DeleteBusDepartureTimesTsByRoureIdAsync(request);
+                using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                result = await client.DeleteBusDepartureTimesTsByRoureIdAsync(request);
             }
             catch (Exception ex)
             {
@@ -814,7 +849,9 @@ namespace GarneLix.Data
 
             try
             {
-                res = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetStatusTsAsync(id, name);
+                var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                res = client.GetStatusTsAsync(id, name);
+                res.ContinueWith(_ => client.Close());
             }
             catch (Exception ex)
             {
@@ -830,7 +867,9 @@ namespace GarneLix.Data
 
             try
             {
-                res = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetTimeParametersAsync(id, name, language);
+                var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                res = client.GetTimeParametersAsync(id, name, language);
+                res.ContinueWith(_ => client.Close());
             }
             catch (Exception ex)
             {
@@ -852,11 +891,12 @@ namespace GarneLix.Data
                     status = status
                 };
                 
-                result = await GetLiveServiceClient(timeoutSeconds: 1200, maxBufferSize: int.MaxValue).GenerateSchedulesAsync(request);
+                using var client = GetLiveServiceClient(timeoutSeconds: 1200, maxBufferSize: int.MaxValue);
+                result = await client.GenerateSchedulesAsync(request);
             }
             catch (Exception ex)
             {
-                SharedClasses.ErrorMessageGenerator.GetErrorMessage(ex);
+                result.errorMessage = SharedClasses.ErrorMessageGenerator.GetErrorMessage(ex);
             }
 
             return result;
@@ -879,11 +919,12 @@ namespace GarneLix.Data
                     language = language
                 };
                 
-                result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetSchedulesAsync(request);
+                using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                result = await client.GetSchedulesAsync(request);
             }
             catch (Exception ex)
             {
-                SharedClasses.ErrorMessageGenerator.GetErrorMessage(ex);
+                result.errorMessage = SharedClasses.ErrorMessageGenerator.GetErrorMessage(ex);
             }
 
             return result;
@@ -902,11 +943,12 @@ namespace GarneLix.Data
                     language = language
                 };
 
-                result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetRouteScheduleByStatusAsync(request);
+                using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                result = await client.GetRouteScheduleByStatusAsync(request);
             }
             catch (Exception ex)
             {
-                SharedClasses.ErrorMessageGenerator.GetErrorMessage(ex);
+                result.errorMessage = SharedClasses.ErrorMessageGenerator.GetErrorMessage(ex);
             }
 
             return result;
@@ -920,11 +962,12 @@ namespace GarneLix.Data
             {
                 GetLastUpdatedateTimeRequest request = new();
 
-                result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetLastUpdatedateTimeAsync(request);
+                using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                result = await client.GetLastUpdatedateTimeAsync(request);
             }
             catch (Exception ex)
             {
-                SharedClasses.ErrorMessageGenerator.GetErrorMessage(ex);
+                result.errorMessage = SharedClasses.ErrorMessageGenerator.GetErrorMessage(ex);
             }
 
             return result;
@@ -938,11 +981,12 @@ namespace GarneLix.Data
             {
                 SetLastUpdatedateTimeRequest request = new();
 
-                result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).SetLastUpdatedateTimeAsync(request);
+                using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                result = await client.SetLastUpdatedateTimeAsync(request);
             }
             catch (Exception ex)
             {
-                SharedClasses.ErrorMessageGenerator.GetErrorMessage(ex);
+                result.errorMessage = SharedClasses.ErrorMessageGenerator.GetErrorMessage(ex);
             }
 
             return result;
@@ -954,7 +998,9 @@ namespace GarneLix.Data
 
             try
             {
-                res = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetStopToStopRoutesAsync(id);
+                var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                res = client.GetStopToStopRoutesAsync(id);
+                res.ContinueWith(_ => client.Close());
             }
             catch (Exception ex)
             {
@@ -970,7 +1016,9 @@ namespace GarneLix.Data
 
             try
             {
-                res = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetStopToStopRouteCoordinatesAsync(id);
+                var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                res = client.GetStopToStopRouteCoordinatesAsync(id);
+                res.ContinueWith(_ => client.Close());
             }
             catch (Exception ex)
             {
@@ -997,7 +1045,8 @@ namespace GarneLix.Data
                     language = language
                 };
 
-                result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetBestRouteAndDetailsAsync(request);
+                using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                result = await client.GetBestRouteAndDetailsAsync(request);
             }
             catch (Exception ex)
             {
@@ -1023,7 +1072,8 @@ namespace GarneLix.Data
                     endLon = endLon
                 };
 
-                result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).PathTesterAsync(request);
+                using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                result = await client.PathTesterAsync(request);
             }
             catch (Exception ex)
             {
@@ -1050,7 +1100,8 @@ namespace GarneLix.Data
                     language = language
                 };
 
-                result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetRouteFullPlanAsync(request);
+                using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                result = await client.GetRouteFullPlanAsync(request);
             }
             catch (Exception ex)
             {
@@ -1077,7 +1128,8 @@ namespace GarneLix.Data
                     language = language
                 };
                 
-                result = await GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).GetPointsBetweenStationsOnRouteAsync(request);
+                using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                result = await client.GetPointsBetweenStationsOnRouteAsync(request);
             }
             catch (Exception ex)
             {
@@ -1091,7 +1143,8 @@ namespace GarneLix.Data
         {
             try
             {
-                var result = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue).StopToStopOnRouteAsync(routeIdGeoGps, busStopIdGeoGps);
+                using var client = GetLiveServiceClient(timeoutSeconds: 120, maxBufferSize: int.MaxValue);
+                var result = client.StopToStopOnRouteAsync(routeIdGeoGps, busStopIdGeoGps);
                 return result.Result;                
             }
             catch (Exception ex)

@@ -91,8 +91,12 @@ namespace GarneLix.Pages.Maps
         #region Private Methods
         private async void ShowCurrentPosition(bool setCenter)
         {
-            double[] CurrentPosition = await GetCurrentPosition();
-            await js.InvokeVoidAsync("showCurrentPosition", CurrentPosition, setCenter);
+            try
+            {
+                double[] CurrentPosition = await GetCurrentPosition();
+                await js.InvokeVoidAsync("showCurrentPosition", CurrentPosition, setCenter);
+            }
+            catch { }
         }
         public bool Show;
         private async Task<double[]> GetCurrentPosition()
@@ -126,7 +130,7 @@ namespace GarneLix.Pages.Maps
         private void CloseScoreboardDialog(bool close)             
         {
             ShowScoreboardDialog = false;
-            StateHasChanged();
+            InvokeAsync(StateHasChanged);
         }
         #endregion        
         public void Dispose()

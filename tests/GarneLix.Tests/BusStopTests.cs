@@ -44,6 +44,8 @@ public class BusStopTests
         Assert.Equal(("Liberty Square", "Vake Park"), (route1.StartBusStopName, route1.EndBusStopName));
         Assert.InRange(route1.ArrivalForMinute!.Value, 0, 10);
         Assert.All(scoreboard.RoureInfos, r => Assert.InRange(r.ArrivalForMinute!.Value, 0, 15));
+        var virtualScoreboard = (await LiveData.GetScoreboardWithTimesByBusStopidAsyncVirtual("1001", "en")).GetScoreboardWithTimesByBusStopidResult;
+        Assert.All(virtualScoreboard.RoureInfos, r => Assert.NotNull(r.ArrivalForMinute));
     }
 
     [Fact]

@@ -1,7 +1,10 @@
 using GarneLix.Pages.Maps;
 using GarneLix.Pages.Planing;
 using GarneLix.Shared.Classes;
+using GarneLix.Shared.Services;
 using LiveServiceReference;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.JSInterop;
 
 namespace GarneLix.Tests;
 
@@ -49,6 +52,21 @@ public class PlanningTests
         page.WaitForAssertion(() => Assert.Equal("No route serves stops near both points", page.Find(".text-error").TextContent), TimeSpan.FromSeconds(10));
         await page.FindAll("button").Single(b => b.TextContent == "კარგი").ClickAsync(new());
         page.WaitForAssertion(() => Assert.Contains("display:none", page.Find(".e-dialog").ParentElement!.GetAttribute("style")));
+        Assert.False(context.Services.GetRequiredService<RoutePlanManagerService>().PlanIsComplite);
+    }
+
+    [Fact]
+    public void AMapScriptThatFailsWhenRoadPlanningOpensLeavesThePlanningWorking()
+    {
+        using var context = StandIn.Context();
+        context.JSInterop.SetupVoid("enablePlaning").SetException(new JSException("the page's map is gone"));
+        var page = context.Render<PlansPage>();
+
+        StandIn.Eventually(() => context.JSInterop.VerifyInvoke("enablePlaning"));
+        page.WaitForAssertion(() => Assert.Equal(2, page.FindAll(".e-autocomplete").Count), TimeSpan.FromSeconds(10));
+        context.Renderer.Dispatcher.InvokeAsync(() => MapPage.SetRouteGeolocationInfo("41.7106;44.7515;S")).Wait();
+        context.Renderer.Dispatcher.InvokeAsync(() => MapPage.SetRouteGeolocationInfo("41.6939;44.8021;F")).Wait();
+        StandIn.Eventually(() => context.JSInterop.VerifyInvoke("drawRouteFullPlanLine"));
     }
 
     [Fact]

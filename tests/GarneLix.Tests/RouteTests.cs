@@ -2,6 +2,7 @@ using GarneLix.Data;
 using GarneLix.Shared.Classes;
 using GarneLix.Shared.Services;
 using LiveServiceReference;
+using Microsoft.Extensions.DependencyInjection;
 
 namespace GarneLix.Tests;
 
@@ -33,5 +34,25 @@ public class RouteTests
             Assert.Equal(Route1Back, schedule.Select(r => r.QuerySelector("td")!.TextContent));
             Assert.All(schedule, r => Assert.Matches(@"^\d\d:\d\d$", r.QuerySelectorAll("td")[1].TextContent));
         }, TimeSpan.FromSeconds(10));
+    }
+
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public async Task ARouteTheServiceNoLongerHasHidesTheSpinnerAndItsScheduleStaysEmpty(bool routeCarriesItsStops)
+    {
+        using var context = StandIn.Context();
+        var hidden = false;
+        context.Services.GetRequiredService<SpinnerManagerService>().OnHide += () => hidden = true;
+        var stops = (await LiveData.GetRouteBusStopsIncludeBusStopRoutesAsync("r1", null, null, "ka")).GetRouteBusStopsIncludeBusStopRoutesResult;
+        var route = new RouteT { RouteIdEvdeNix = "gone", RouteName = "1", RouteBusStopsTs = routeCarriesItsStops ? stops : null };
+        Assert.NotEmpty((await LiveData.GetRouteScheduleByStatusAsync(route.RouteIdEvdeNix, 2, "ka")).errorMessage);
+
+        var chart = context.Render<GarneLix.Pages.Route.RouteChart>(p => p.Add(c => c.CurrentChartLoadParameters,
+            new RouteChartService.ChartLoadParameters { RouteT = route, BusStopStatusOnRoute = 2, IsSingleChartmode = true }));
+
+        StandIn.Eventually(() => Assert.True(hidden));
+        chart.WaitForAssertion(() => Assert.Equal(routeCarriesItsStops ? Route1Back : Array.Empty<string>(), chart.FindAll(".e-row").Select(r => r.Children[2].TextContent)));
+        Assert.Empty(chart.FindAll(".dinamic-table tr"));
     }
 }

@@ -56,9 +56,9 @@ namespace GarneLix.Pages.Planing
         async Task StartProcess()
         {
             _HeaderText = Language.GetText("Road Planning", LanguageManager.CurrentLanguage);
-            try
+            ThreadPool.QueueUserWorkItem(async void (object? o) =>
             {
-                ThreadPool.QueueUserWorkItem(async void (object? o) =>
+                try
                 {
                     if (CurrentProcess.CurrentProcess != CurrentProcessManager.CurrentProcessEnum.RoutePlanProcessing || RoutePlanManager.PlanIsComplite == false)
                     {
@@ -69,12 +69,12 @@ namespace GarneLix.Pages.Planing
                         Maps.MapPage.ShowCurrentPositionGlobal(true);
                         CurrentProcess.CurrentProcess = CurrentProcessManager.CurrentProcessEnum.RoutePlanProcessing;
                     }
-                });
-            }
-            catch
-            {
-                await InvokeAsync(SpinnerManager.Hide);
-            }
+                }
+                catch
+                {
+                    await InvokeAsync(SpinnerManager.Hide);
+                }
+            });
         }
 
     }

@@ -119,10 +119,10 @@ namespace GarneLix.Pages.BusStop
         private async Task StartProcess()
         {
             _HeaderText = Language.GetText("Bus stops", LanguageManager.CurrentLanguage);
-            try
-            {
-                System.Threading.ThreadPool.QueueUserWorkItem(
-                    async o =>
+            System.Threading.ThreadPool.QueueUserWorkItem(
+                async o =>
+                {
+                    try
                     {
                         _BusStopTs = General.GetBusStopTs(LanguageManager.CurrentLanguage);
                         _FilteredBusStopTs = _BusStopTs;
@@ -141,22 +141,22 @@ namespace GarneLix.Pages.BusStop
                         await Task.Delay(1000);
                         await InvokeAsync(SpinnerManager.Hide);
                     }
-                );
-            }
-            catch
-            {
-                await InvokeAsync(SpinnerManager.Hide);
-                _IsLoaded = true;
-            }
+                    catch
+                    {
+                        await InvokeAsync(SpinnerManager.Hide);
+                        _IsLoaded = true;
+                    }
+                }
+            );
         }
 
         public async Task RowSelectHandler(Syncfusion.Blazor.Grids.RowSelectEventArgs<LiveServiceReference.BusStopT> args)
         {
             // Run the main process in a separate thread
-            try
-            {
-                System.Threading.ThreadPool.QueueUserWorkItem(
-                    async o =>
+            System.Threading.ThreadPool.QueueUserWorkItem(
+                async o =>
+                {
+                    try
                     {
                         await InvokeAsync(SpinnerManager.Show);
                         await Task.Delay(100);
@@ -167,12 +167,12 @@ namespace GarneLix.Pages.BusStop
                         await Task.Delay(1000);
                         await InvokeAsync(SpinnerManager.Hide);
                     }
-                );
-            }
-            catch
-            {
-                await InvokeAsync(SpinnerManager.Hide);
-            }
+                    catch
+                    {
+                        await InvokeAsync(SpinnerManager.Hide);
+                    }
+                }
+            );
         }
 
         public void RowDeSelectHandler(Syncfusion.Blazor.Grids.RowDeselectEventArgs<LiveServiceReference.BusStopT> args)

@@ -1,5 +1,6 @@
 using GarneLix.Data;
 using LiveServiceReference;
+using System.ServiceModel;
 using Microsoft.JSInterop;
 using Location = LiveServiceReference.Location;
 
@@ -28,13 +29,14 @@ namespace GarneLix.Shared.Classes
         {
             try
             {
-                List<BusStopT> busStopTs = (await LiveData.GetBusStopTsAsyncVirtual(null, null, null, null, language)).GetBusStopTsResult;
+                List<BusStopT> busStopTs = (await LiveData.GetBusStopTsAsyncVirtual(null, null, null, null, language)).GetBusStopTsResult ?? throw new CommunicationException();
                 AddBusStopTs(language, busStopTs);
                 BusStiopsIsLoaded = true;
             }
             catch 
             {
-                await LoadBusStopTs(language);
+                await Task.Delay(1000);
+                _ = LoadBusStopTs(language);
             }
         }
         private static void AddBusStopTs(string language,List<BusStopT> busStopTs) 
@@ -61,13 +63,14 @@ namespace GarneLix.Shared.Classes
         {
             try
             {
-                List<RouteT> RouteTs = (await LiveData.GetRoutesBusStopTsAndRouteCoordinatTsAsyncVirtual(null, null, true, true, true, language)).GetRoutesBusStopTsAndRouteCoordinatTsResult;
+                List<RouteT> RouteTs = (await LiveData.GetRoutesBusStopTsAndRouteCoordinatTsAsyncVirtual(null, null, true, true, true, language)).GetRoutesBusStopTsAndRouteCoordinatTsResult ?? throw new CommunicationException();
                 AddRouteTs(language, RouteTs);
                 RoutesIsLoaded = true;
             }
             catch
             {
-                await LoadRouteTs(language);
+                await Task.Delay(1000);
+                _ = LoadRouteTs(language);
             }
         }
         private static void AddRouteTs(string language, List<RouteT> routes)

@@ -349,9 +349,9 @@ namespace GarneLix.Pages.Planing
 
         private void GetTimeParameters()
         {
-            try
+            ThreadPool.QueueUserWorkItem(async o =>
             {
-                ThreadPool.QueueUserWorkItem(async o =>
+                try
                 {
                     var _response = await LiveData.GetTimeParametersAsync(null, null, LanguageManager.CurrentLanguage);
                     _TimeParameters = _response;
@@ -359,12 +359,12 @@ namespace GarneLix.Pages.Planing
                     {
                         RoutePlanManager.TimeParameter = _TimeParameters[0];
                     }
-                });
-            }
-            catch
-            {
+                }
+                catch
+                {
 
-            }
+                }
+            });
         }
 
         private void GetOldPlanData()
@@ -464,6 +464,7 @@ namespace GarneLix.Pages.Planing
                     MessageBoxDialog.SetMessageBoxDialogParameters(_Response.errorMessage, "შეცდომა", MessageBoxDialog.MessageBoxButtons.OK, MessageBoxDialog.MessageBoxType.Error);
                     await MessageBoxDialog.MessageBox.Show();
                     StateHasChanged();
+                    return;
                 }
 
                 RoutePlanManager.RouteFullPlan = _Response.GetRouteFullPlanResult;

@@ -49,9 +49,9 @@ public partial class RoutesList
 
         _HeaderText = Language.GetText("Live", LanguageManager.CurrentLanguage);
 
-        try
+        ThreadPool.QueueUserWorkItem(async o =>
         {
-            ThreadPool.QueueUserWorkItem(async o =>
+            try
             {
                 _Routes = General.GetRouteTs(LanguageManager.CurrentLanguage);
                 _IsLoaded = true;
@@ -67,20 +67,20 @@ public partial class RoutesList
                 }
 
                 await InvokeAsync(SpinnerManager.Hide);
-            });
-        }
-        catch
-        {
-            await InvokeAsync(SpinnerManager.Hide);
-            _IsLoaded = true;
-        }
+            }
+            catch
+            {
+                await InvokeAsync(SpinnerManager.Hide);
+                _IsLoaded = true;
+            }
+        });
     }
 
     public async void RowSelectHandler(RowSelectEventArgs<RouteT> args)
     {
-        try
+        ThreadPool.QueueUserWorkItem(async o =>
         {
-            ThreadPool.QueueUserWorkItem(async o =>
+            try
             {
                 await InvokeAsync(SpinnerManager.Show);
                 await Task.Delay(100);
@@ -90,12 +90,12 @@ public partial class RoutesList
                 });
                 await InvokeAsync(async () => await ShowRoute(args.Data));
                 await InvokeAsync(SpinnerManager.Hide);
-            });
-        }
-        catch
-        {
-            await InvokeAsync(SpinnerManager.Hide);
-        }
+            }
+            catch
+            {
+                await InvokeAsync(SpinnerManager.Hide);
+            }
+        });
     }
 
     private void ShowRoure0() => _ShowRoutStatus = null;

@@ -13,7 +13,11 @@ namespace GarneLix.Pages.Route.RouteChartPages
     LiveServiceReference.LiveServiceClient WialonSerivce = new LiveServiceReference.LiveServiceClient();
     public RouteChartData()
     {
-      AddRange(WialonSerivce.GetRouteTimes(BusAppData.Lang_GetValue, "evdenix",""));
+      try
+      {
+        AddRange(WialonSerivce.GetRouteTimes(BusAppData.Lang_GetValue, "evdenix",""));
+      }
+      catch { }
     }
   }
 }

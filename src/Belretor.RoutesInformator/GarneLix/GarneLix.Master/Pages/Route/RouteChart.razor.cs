@@ -164,27 +164,34 @@ public class RouteChart : ComponentBase
         {
             ThreadPool.QueueUserWorkItem(async o =>
             {
-                LiveServiceReference.GetRouteBusStopsIncludeBusStopRoutesResponse b =
-                    await GarneLix.Data.LiveData.GetRouteBusStopsIncludeBusStopRoutesAsync(
-                           CurrentChartLoadParameters.RouteT.RouteIdEvdeNix,
-                           null,
-                           CurrentChartLoadParameters.BusStopStatusOnRoute,
-                           LanguageManager.CurrentLanguage);
-
-
-                _RouteBusStops = b.GetRouteBusStopsIncludeBusStopRoutesResult;
-                _RouteBusStops = _RouteBusStops.OrderBy(t => t.BusStopOrderOnRoute).ToList();
-                _RouteName = CurrentChartLoadParameters.RouteT.RouteName + " ("
-                               + _RouteBusStops.First().BusStopName + " -> "
-                               + _RouteBusStops.Last().BusStopName + ")";
-
-
-                await InvokeAsync(() =>
+                try
                 {
-                    SpinnerManager.Hide();
-                    _IsShowRouteBusStopsGrid = true;
-                    StateHasChanged();
-                });
+                    LiveServiceReference.GetRouteBusStopsIncludeBusStopRoutesResponse b =
+                        await GarneLix.Data.LiveData.GetRouteBusStopsIncludeBusStopRoutesAsync(
+                               CurrentChartLoadParameters.RouteT.RouteIdEvdeNix,
+                               null,
+                               CurrentChartLoadParameters.BusStopStatusOnRoute,
+                               LanguageManager.CurrentLanguage);
+
+
+                    _RouteBusStops = b.GetRouteBusStopsIncludeBusStopRoutesResult;
+                    _RouteBusStops = _RouteBusStops.OrderBy(t => t.BusStopOrderOnRoute).ToList();
+                    _RouteName = CurrentChartLoadParameters.RouteT.RouteName + " ("
+                                   + _RouteBusStops.First().BusStopName + " -> "
+                                   + _RouteBusStops.Last().BusStopName + ")";
+
+
+                    await InvokeAsync(() =>
+                    {
+                        SpinnerManager.Hide();
+                        _IsShowRouteBusStopsGrid = true;
+                        StateHasChanged();
+                    });
+                }
+                catch
+                {
+                    await InvokeAsync(SpinnerManager.Hide);
+                }
             });
         }
         else
@@ -235,7 +242,7 @@ public class RouteChart : ComponentBase
                         CurrentChartLoadParameters.BusStopStatusOnRoute.Value,
                         LanguageManager.CurrentLanguage);
 
-            rows = b.GetRouteScheduleByStatusResult;
+            rows = b.GetRouteScheduleByStatusResult ?? new List<List<string>>();
 
             await InvokeAsync(() =>
             {

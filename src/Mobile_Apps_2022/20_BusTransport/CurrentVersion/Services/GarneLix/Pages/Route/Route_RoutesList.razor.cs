@@ -44,9 +44,9 @@ namespace GarneLix.Pages.Route
         {
             _HeaderText = GarneLix.Shared.Classes.Language.GetText("Routes", LanguageManager.CurrentLanguage);
 
-            try
+            ThreadPool.QueueUserWorkItem(async o =>
             {
-                ThreadPool.QueueUserWorkItem(async o =>
+                try
                 {
                     _Routes = General.GetRouteTs(LanguageManager.CurrentLanguage);
                     _IsLoaded = true;
@@ -61,31 +61,31 @@ namespace GarneLix.Pages.Route
                     }
 
                     await InvokeAsync(SpinnerManager.Hide);
-                });
-            }
-            catch
-            {
-                await InvokeAsync(SpinnerManager.Hide);
-                _IsLoaded = true;
-            }
+                }
+                catch
+                {
+                    await InvokeAsync(SpinnerManager.Hide);
+                    _IsLoaded = true;
+                }
+            });
         }
 
         public async void RowSelectHandler(RowSelectEventArgs<RouteT> args)
         {
-            try
+            ThreadPool.QueueUserWorkItem(async o =>
             {
-                ThreadPool.QueueUserWorkItem(async o =>
+                try
                 {
                     await InvokeAsync(SpinnerManager.Show);
                     await Task.Delay(100);
                     await InvokeAsync(() => SidebarManager.SidebarAutoToggly(DeviceType.CurrentDeviceType));
                     await InvokeAsync(async () => await ShowRoute(args.Data));
-                });
-            }
-            catch
-            {
-                await InvokeAsync(SpinnerManager.Hide);
-            }
+                }
+                catch
+                {
+                    await InvokeAsync(SpinnerManager.Hide);
+                }
+            });
         }
 
         void ShowRoure0() => _ShowRoutStatus = null;
