@@ -56,7 +56,7 @@ public class PlanningTests
     }
 
     [Fact]
-    public void AMapScriptThatFailsWhenRoadPlanningOpensLeavesThePlanningWorking()
+    public async Task AMapScriptThatFailsWhenRoadPlanningOpensLeavesThePlanningWorking()
     {
         using var context = StandIn.Context();
         context.JSInterop.SetupVoid("enablePlaning").SetException(new JSException("the page's map is gone"));
@@ -64,8 +64,8 @@ public class PlanningTests
 
         StandIn.Eventually(() => context.JSInterop.VerifyInvoke("enablePlaning"));
         page.WaitForAssertion(() => Assert.Equal(2, page.FindAll(".e-autocomplete").Count), TimeSpan.FromSeconds(10));
-        context.Renderer.Dispatcher.InvokeAsync(() => MapPage.SetRouteGeolocationInfo("41.7106;44.7515;S")).Wait();
-        context.Renderer.Dispatcher.InvokeAsync(() => MapPage.SetRouteGeolocationInfo("41.6939;44.8021;F")).Wait();
+        await context.Renderer.Dispatcher.InvokeAsync(() => MapPage.SetRouteGeolocationInfo("41.7106;44.7515;S"));
+        await context.Renderer.Dispatcher.InvokeAsync(() => MapPage.SetRouteGeolocationInfo("41.6939;44.8021;F"));
         StandIn.Eventually(() => context.JSInterop.VerifyInvoke("drawRouteFullPlanLine"));
     }
 
