@@ -1,6 +1,7 @@
 using GarneLix.Data;
 using GarneLix.Pages.BusStop;
 using GarneLix.Pages.InfoWindows;
+using GarneLix.Shared.Classes;
 using GarneLix.Shared.Services;
 using Microsoft.Extensions.DependencyInjection;
 
@@ -46,6 +47,19 @@ public class BusStopTests
         Assert.All(scoreboard.RoureInfos, r => Assert.InRange(r.ArrivalForMinute!.Value, 0, 15));
         var virtualScoreboard = (await LiveData.GetScoreboardWithTimesByBusStopidAsyncVirtual("1001", "en")).GetScoreboardWithTimesByBusStopidResult;
         Assert.All(virtualScoreboard.RoureInfos, r => Assert.NotNull(r.ArrivalForMinute));
+    }
+
+    [Fact]
+    public void AnotherLanguagesStopsAndRoutesAreWaitedFor()
+    {
+        StandIn.Start();
+        Assert.NotNull(General.GetBusStopTs("ka"));
+        Assert.NotNull(General.GetRouteTs("ka"));
+
+        General.LoadGeneralData("en");
+
+        Assert.Contains(General.GetBusStopTs("en"), b => b.BusStopName == "Liberty Square");
+        Assert.Equal(4, General.GetRouteTs("en").Select(r => r.RouteName).Distinct().Count());
     }
 
     [Fact]

@@ -50,7 +50,7 @@ namespace GarneLix.Shared.Classes
         public static List<BusStopT> GetBusStopTs(string language)
         {
             List<BusStopT>? ts = null;
-            while (!BusStiopsIsLoaded) 
+            while (!BusStiopsIsLoaded || !BusStopTsDictionary.ContainsKey(language)) 
             {
                 Thread.Sleep(1000);
             }
@@ -84,7 +84,7 @@ namespace GarneLix.Shared.Classes
         public static List<RouteT> GetRouteTs(string language)
         {
             List<RouteT>? ts = null;
-            while (!RoutesIsLoaded)
+            while (!RoutesIsLoaded || !RouteTsDictionary.ContainsKey(language))
             {
                 Thread.Sleep(1000);
             }

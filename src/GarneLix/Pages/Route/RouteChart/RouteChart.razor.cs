@@ -7,6 +7,11 @@ namespace GarneLix.Pages.Route.RouteChartPages
 {
     partial class RouteChart
     {
-        RouteChartData DataSource = new RouteChartData();
+        RouteChartData DataSource;
+
+        protected override async Task OnInitializedAsync()
+        {
+            DataSource = await Task.Run(() => new RouteChartData());
+        }
     }
 }
