@@ -166,7 +166,7 @@ public class RouteChart : ComponentBase
             {
                 try
                 {
-                    LiveServiceReference.GetRouteBusStopsIncludeBusStopRoutesResponse b =
+                    LiveServiceReference.GetRouteBusStopsIncludeBusStopRoutesResponse response =
                         await GarneLix.Data.LiveData.GetRouteBusStopsIncludeBusStopRoutesAsync(
                                CurrentChartLoadParameters.RouteT.RouteIdEvdeNix,
                                null,
@@ -174,7 +174,7 @@ public class RouteChart : ComponentBase
                                LanguageManager.CurrentLanguage);
 
 
-                    _RouteBusStops = b.GetRouteBusStopsIncludeBusStopRoutesResult;
+                    _RouteBusStops = response.GetRouteBusStopsIncludeBusStopRoutesResult;
                     _RouteBusStops = _RouteBusStops.OrderBy(t => t.BusStopOrderOnRoute).ToList();
                     _RouteName = CurrentChartLoadParameters.RouteT.RouteName + " ("
                                    + _RouteBusStops.First().BusStopName + " -> "
@@ -236,13 +236,13 @@ public class RouteChart : ComponentBase
 
         ThreadPool.QueueUserWorkItem(async o =>
         {
-            LiveServiceReference.GetRouteScheduleByStatusResponse b =
+            LiveServiceReference.GetRouteScheduleByStatusResponse response =
                     await GarneLix.Data.LiveData.GetRouteScheduleByStatusAsync(
                         CurrentChartLoadParameters.RouteT.RouteIdEvdeNix,
                         CurrentChartLoadParameters.BusStopStatusOnRoute.Value,
                         LanguageManager.CurrentLanguage);
 
-            rows = b.GetRouteScheduleByStatusResult ?? new List<List<string>>();
+            rows = response.GetRouteScheduleByStatusResult ?? new List<List<string>>();
 
             await InvokeAsync(() =>
             {

@@ -25,9 +25,9 @@ public class RouteChartsContainer : ComponentBase, IDisposable
     [Inject] private IJSRuntime js { get; set; }
 
     ChartLoadParameters _ChartLoadParameters { get; set; }
-    ChartLoadParameters _ChartLoadParameters0 { get; set; }
-    ChartLoadParameters _ChartLoadParameters1 { get; set; }
-    ChartLoadParameters _ChartLoadParameters2 { get; set; }
+    ChartLoadParameters _SingleChartLoadParameters { get; set; }
+    ChartLoadParameters _FirstDirectionChartLoadParameters { get; set; }
+    ChartLoadParameters _SecondDirectionChartLoadParameters { get; set; }
 
     protected override void BuildRenderTree(RenderTreeBuilder builder)
     {
@@ -52,7 +52,7 @@ public class RouteChartsContainer : ComponentBase, IDisposable
                         {
                             paneBuilder.OpenElement(12, "div");
                             paneBuilder.OpenComponent<RouteChart>(13);
-                            paneBuilder.AddComponentParameter(14, "CurrentChartLoadParameters", _ChartLoadParameters0);
+                            paneBuilder.AddComponentParameter(14, "CurrentChartLoadParameters", _SingleChartLoadParameters);
                             paneBuilder.CloseComponent();
                             paneBuilder.CloseElement();
                         }));
@@ -83,7 +83,7 @@ public class RouteChartsContainer : ComponentBase, IDisposable
                         {
                             paneBuilder.OpenElement(28, "div");
                             paneBuilder.OpenComponent<RouteChart>(29);
-                            paneBuilder.AddComponentParameter(30, "CurrentChartLoadParameters", _ChartLoadParameters1);
+                            paneBuilder.AddComponentParameter(30, "CurrentChartLoadParameters", _FirstDirectionChartLoadParameters);
                             paneBuilder.CloseComponent();
                             paneBuilder.CloseElement();
                         }));
@@ -96,7 +96,7 @@ public class RouteChartsContainer : ComponentBase, IDisposable
                         {
                             paneBuilder.OpenElement(36, "div");
                             paneBuilder.OpenComponent<RouteChart>(37);
-                            paneBuilder.AddComponentParameter(38, "CurrentChartLoadParameters", _ChartLoadParameters2);
+                            paneBuilder.AddComponentParameter(38, "CurrentChartLoadParameters", _SecondDirectionChartLoadParameters);
                             paneBuilder.CloseComponent();
                             paneBuilder.CloseElement();
                         }));
@@ -134,11 +134,11 @@ public class RouteChartsContainer : ComponentBase, IDisposable
         {
             if (_ChartLoadParameters.IsSingleChartmode)
             {
-                _ChartLoadParameters0 = _ChartLoadParameters;
+                _SingleChartLoadParameters = _ChartLoadParameters;
             }
             else
             {
-                _ChartLoadParameters1 = new ChartLoadParameters()
+                _FirstDirectionChartLoadParameters = new ChartLoadParameters()
                 {
                     RouteT = _ChartLoadParameters.RouteT,
                     BusStopStatusOnRoute = 1,
@@ -146,7 +146,7 @@ public class RouteChartsContainer : ComponentBase, IDisposable
                 };
 
 
-                _ChartLoadParameters2 = new ChartLoadParameters()
+                _SecondDirectionChartLoadParameters = new ChartLoadParameters()
                 {
                     RouteT = _ChartLoadParameters.RouteT,
                     BusStopStatusOnRoute = 2,
