@@ -29,9 +29,7 @@ namespace GarneLix.Utilities
         { 
             get
             {
-                string CurrentLanguage = Microsoft.Maui.Storage.Preferences.Default.Get("language", "ka");
-
-                return CurrentLanguage;
+                return Microsoft.Maui.Storage.Preferences.Default.Get("language", "ka");
             }
             set
             {

@@ -22,10 +22,7 @@ namespace GarneLix.Utilities
 
                 var location = await Geolocation.Default.GetLastKnownLocationAsync();
                
-                var lat = location.Latitude;
-                var lng = location.Longitude;
-
-                return (lat, lng);
+                return (location.Latitude, location.Longitude);
             }
             catch (Exception)
             {

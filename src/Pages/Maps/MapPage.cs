@@ -101,10 +101,8 @@ namespace GarneLix.Pages.Maps
         public bool Show;
         private async Task<double[]> GetCurrentPosition()
         {
-            double[] CurrentPosition = new double[2];
             (double Latitude, double Longitude) = await Geoloc.GetCurrentLocation();
-            CurrentPosition = new double[] { Latitude, Longitude };
-            return CurrentPosition;
+            return new double[] { Latitude, Longitude };
         }
 
         [JSInvokable]

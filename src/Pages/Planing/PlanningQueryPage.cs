@@ -353,8 +353,7 @@ namespace GarneLix.Pages.Planing
             {
                 try
                 {
-                    var _response = await LiveData.GetTimeParametersAsync(null, null, LanguageManager.CurrentLanguage);
-                    _TimeParameters = _response;
+                    _TimeParameters = await LiveData.GetTimeParametersAsync(null, null, LanguageManager.CurrentLanguage);
                     if (!RoutePlanManager.PlanIsComplite)
                     {
                         RoutePlanManager.TimeParameter = _TimeParameters[0];
@@ -451,9 +450,7 @@ namespace GarneLix.Pages.Planing
                     RoutePlanManager.PlanDateTime = System.DateTime.Now;
                 }
 
-                GetRouteFullPlanResponse _Response = null;
-
-                _Response = await LiveData.GetRouteFullPlanAsync(new TimeSpan(RoutePlanManager.PlanDateTime.Hour, RoutePlanManager.PlanDateTime.Minute, 0), RoutePlanManager.TimeParameter, RoutePlanManager.RouteStartGeolocationInfo.Latitude,
+                GetRouteFullPlanResponse _Response = await LiveData.GetRouteFullPlanAsync(new TimeSpan(RoutePlanManager.PlanDateTime.Hour, RoutePlanManager.PlanDateTime.Minute, 0), RoutePlanManager.TimeParameter, RoutePlanManager.RouteStartGeolocationInfo.Latitude,
                                                                    RoutePlanManager.RouteStartGeolocationInfo.Longitude,
                                                                    RoutePlanManager.RouteEndGeolocationInfo.Latitude,
                                                                    RoutePlanManager.RouteEndGeolocationInfo.Longitude,
@@ -492,10 +489,9 @@ namespace GarneLix.Pages.Planing
                 RoutePlanManager.RouteStartGeolocationInfo = RoutePlanManager.RouteEndGeolocationInfo;
                 RoutePlanManager.RouteEndGeolocationInfo = _GeolocationInfo;
 
-                string _Tvalue = AutoCompleteStart.Value;
-                string _Tvalue1 = AutoCompleteEnd.Value;
-                AutoCompleteStart.Value = _Tvalue1;
-                AutoCompleteEnd.Value = _Tvalue;
+                string _StartValue = AutoCompleteStart.Value;
+                AutoCompleteStart.Value = AutoCompleteEnd.Value;
+                AutoCompleteEnd.Value = _StartValue;
 
                 await js.InvokeVoidAsync("ReversalPlan");
                 RoadPlanningButton_OnClick();

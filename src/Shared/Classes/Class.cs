@@ -192,13 +192,12 @@ namespace GarneLix.Shared.Classes
 
             for (int i = 0; i < length; i++)
             {
-                object[]? objs = new object[] {
+                locationArray[i] = new object[] {
                     busStops[i].BusStopLatitude,
                     busStops[i].BusStopLongitude,
                     busStops[i].BusStopIdGeoGps,
                     busStops[i].BusStopName
                 };
-                locationArray[i] = objs;
             }
             return locationArray;
         }
@@ -235,11 +234,10 @@ namespace GarneLix.Shared.Classes
 
             for (int i = 0; i < length; i++)
             {
-                object[]? objs = new object[] {
+                locationArray[i] = new object[] {
                     routeCoordinates[i].Latitude,
                     routeCoordinates[i].Longitude
                 };
-                locationArray[i] = objs;
             }
             return locationArray;
         }

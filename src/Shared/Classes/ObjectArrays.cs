@@ -26,31 +26,31 @@ namespace GarneLix.Shared.Classes
                 if (routePlan.RouteType == EnumsRouteType.Bus)
                 {
                     // Get objects
-                    object[] objectLista = new object[routePlan.RouteT!.RouteCoordinatesTs.Count];
+                    object[] objectList = new object[routePlan.RouteT!.RouteCoordinatesTs.Count];
                     for (int j = 0; j < routePlan.RouteT.RouteCoordinatesTs.Count; j++)
                     {
-                        objectLista[j] = new object[] { routePlan.RouteT.RouteCoordinatesTs[j].Latitude, routePlan.RouteT.RouteCoordinatesTs[j].Longitude };
+                        objectList[j] = new object[] { routePlan.RouteT.RouteCoordinatesTs[j].Latitude, routePlan.RouteT.RouteCoordinatesTs[j].Longitude };
                     }
 
-                    objects[i] = new object[] { "buses", objectLista };
+                    objects[i] = new object[] { "buses", objectList };
                 }
 
                 if (routePlan.RouteType == EnumsRouteType.Legs)
                 {
                     var steps = routePlan.DirectionsApiResponse.routes[0].legs[0].steps;
                     
-                    object[] objectLista = new object[steps.Count*2];
+                    object[] objectList = new object[steps.Count*2];
                     // Get objects
                     var count = 0;
                     for (int j = 0; j < steps.Count; j++)
                     {
-                        objectLista[count] = new object[] { steps[j].start_location.lat, steps[j].start_location.lng };
+                        objectList[count] = new object[] { steps[j].start_location.lat, steps[j].start_location.lng };
                         count++;
-                        objectLista[count] = new object[] { steps[j].end_location.lat, steps[j].end_location.lng };
+                        objectList[count] = new object[] { steps[j].end_location.lat, steps[j].end_location.lng };
                         count++;
                     }
 
-                    objects[i] = new object[] { "legs", objectLista };
+                    objects[i] = new object[] { "legs", objectList };
 
                 }
 
@@ -82,13 +82,13 @@ namespace GarneLix.Shared.Classes
             foreach (var routePlan in sortedRoutePlans)
             {
                 // Get objects
-                object[] objectLista = new object[routePlan.RouteT!.BusStopTs.Count];
+                object[] objectList = new object[routePlan.RouteT!.BusStopTs.Count];
                 for (int j = 0; j < routePlan.RouteT.BusStopTs.Count; j++)
                 {
-                    objectLista[j] = new object[] { routePlan.RouteT.BusStopTs[j].BusStopLatitude, routePlan.RouteT.BusStopTs[j].BusStopLongitude, routePlan.RouteT.BusStopTs[j].BusStopIdGeoGps, routePlan.RouteT.BusStopTs[j].BusStopName, (routePlan.RouteT.BusStopTs[j].BusStopIsEnd == true || routePlan.RouteT.BusStopTs[j].BusStopIsStart == true) };
+                    objectList[j] = new object[] { routePlan.RouteT.BusStopTs[j].BusStopLatitude, routePlan.RouteT.BusStopTs[j].BusStopLongitude, routePlan.RouteT.BusStopTs[j].BusStopIdGeoGps, routePlan.RouteT.BusStopTs[j].BusStopName, (routePlan.RouteT.BusStopTs[j].BusStopIsEnd == true || routePlan.RouteT.BusStopTs[j].BusStopIsStart == true) };
                 }
 
-                objects[i] = new object[] { objectLista };
+                objects[i] = new object[] { objectList };
                 i++;
             }
 
@@ -114,8 +114,7 @@ namespace GarneLix.Shared.Classes
 
             for (int i = 0; i < count; i++)
             {
-                object[] objectLista = new object[] { busstops[i].BusStopLatitude, busstops[i].BusStopLongitude, busstops[i].BusStopIdGeoGps, busstops[i].BusStopName };
-                objects[i] = objectLista;
+                objects[i] = new object[] { busstops[i].BusStopLatitude, busstops[i].BusStopLongitude, busstops[i].BusStopIdGeoGps, busstops[i].BusStopName };
             }
 
             return objects;
@@ -133,8 +132,7 @@ namespace GarneLix.Shared.Classes
 
             for (int i = 0; i < objectsCount; i++)
             {
-                object[] objectLista = new object[] { routeCoordinates[i].Latitude, routeCoordinates[i].Longitude };
-                objects[i] = objectLista;
+                objects[i] = new object[] { routeCoordinates[i].Latitude, routeCoordinates[i].Longitude };
             }
 
             return objects;
@@ -171,26 +169,26 @@ namespace GarneLix.Shared.Classes
 
             for (int i = 0; i < routes.Count; i++)
             {
-                object[] objectListsa = new object[routes[i].RouteCoordinatesTs.Count];
+                object[] objectList = new object[routes[i].RouteCoordinatesTs.Count];
 
                 for (int j = 0; j < routes[i].RouteCoordinatesTs.Count; j++)
                 {
-                    objectListsa[j] = new object[] { routes[i].RouteCoordinatesTs[j].Latitude, routes[i].RouteCoordinatesTs[j].Longitude };
+                    objectList[j] = new object[] { routes[i].RouteCoordinatesTs[j].Latitude, routes[i].RouteCoordinatesTs[j].Longitude };
                 }
 
-                objects[i] = new object[] { "buses", objectListsa };
+                objects[i] = new object[] { "buses", objectList };
             }
 
             for (int i = routes.Count; i < routes.Count + locations.Count; i++)
             {
-                object[] objectListsa = new object[locations[i - routes.Count].Count];
+                object[] objectList = new object[locations[i - routes.Count].Count];
 
                 for (int j = 0; j < locations[i - routes.Count].Count; j++)
                 {
-                    objectListsa[j] = new object[] { locations[i - routes.Count][j].lat, locations[i - routes.Count][j].lng };
+                    objectList[j] = new object[] { locations[i - routes.Count][j].lat, locations[i - routes.Count][j].lng };
                 }
 
-                objects[i] = new object[] { "legs", objectListsa };
+                objects[i] = new object[] { "legs", objectList };
             }
 
             return objects;
@@ -226,8 +224,7 @@ namespace GarneLix.Shared.Classes
                     objects = new object[objectsCount];
                     for (int i = 0; i < objectsCount; i++)
                     {
-                        object[] objectLista = new object[] { busLocationData[i].Lat, busLocationData[i].Lon, busLocationData[i].Name };
-                        objects[i] = objectLista;
+                        objects[i] = new object[] { busLocationData[i].Lat, busLocationData[i].Lon, busLocationData[i].Name };
                     }
 
                     return objects;
@@ -250,8 +247,7 @@ namespace GarneLix.Shared.Classes
 
             for (int i = 0; i < objectsCount; i++)
             {
-                object[] objectLista = [nodeEdges[i].BusStopLatitude, nodeEdges[i].BusStopLongitude, "მარშ-"+nodeEdges[i].RouteIdGeoGps + ";გაჩ-" + nodeEdges[i].BusStopIdGeoGps];
-                objects[i] = objectLista;
+                objects[i] = new object[] { nodeEdges[i].BusStopLatitude, nodeEdges[i].BusStopLongitude, "მარშ-"+nodeEdges[i].RouteIdGeoGps + ";გაჩ-" + nodeEdges[i].BusStopIdGeoGps };
             }
 
             return objects;
