@@ -14,7 +14,7 @@ namespace GarneLix.Pages.Route
 
     List<RouteT> Routes;
     bool dialogVisible;
-    bool dialogVisible2 = true;
+    bool loadingDialogVisible = true;
 
     protected override async Task OnInitializedAsync()
     {
@@ -26,7 +26,7 @@ namespace GarneLix.Pages.Route
       {
         dialogVisible = true;
       }
-      dialogVisible2 = false;
+      loadingDialogVisible = false;
     }
 
     void Change_Route(string routeId) => NavigationManager.NavigateTo($"stop-finder?route={routeId}");

@@ -16,7 +16,7 @@ namespace GarneLix.Pages.Maps.RoutesListPages
         List<LiveServiceReference.Route> _Routes = new();
         List<RouteStartEnd> Routes;
         bool dialogVisible;
-        bool dialogVisible2 = true;
+        bool loadingDialogVisible = true;
 
         protected override async Task OnInitializedAsync()
         {
@@ -29,7 +29,7 @@ namespace GarneLix.Pages.Maps.RoutesListPages
             {
                 dialogVisible = true;
             }
-            dialogVisible2 = false;
+            loadingDialogVisible = false;
         }
 
         /// <summary>The stops of the route direction that starts at the stop</summary>
